@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Player : MonoBehaviour {
+  public static Transform t;
+  void Awake () {
+    t = transform;
+  }
+}
