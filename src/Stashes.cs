@@ -38,7 +38,7 @@ public class Stashes : MonoBehaviour {
           UI.topText.text = string.Format (Tools.t ("Заначек найдено {0} / 5", "Stashes found {0} / 5"), currentStash - 1);
         }
         // Markers are added only on the first pass; later passes only check distance.
-        if (j == 0) {
+        else if (j == 0) {
           MiniMap.AddMarker (stashes [i], "Point", Color.blue);
         }
       }
